@@ -28,8 +28,9 @@ namespace Assignment_2
             pb_achievementImage.Image = Image.FromFile(achievement.ImagePath);
             lbl_progress.Text = $"Progress: {achievement.Progress}";
             lbl_goals.Text = "";
-            foreach (int goal in achievement.Goals)
-                lbl_goals.Text += $"{goal}: {(achievement.Progress >= goal ? "reached" : "not reached")}{Environment.NewLine}";
+            // The first CompletionLevel goals are the reached ones, as UpdateAchievements counts them.
+            for (int i = 0; i < achievement.Goals.Count; i++)
+                lbl_goals.Text += $"{achievement.Goals[i]}: {(i < achievement.CompletionLevel ? "reached" : "not reached")}{Environment.NewLine}";
             CenterToScreen();
         }
 
