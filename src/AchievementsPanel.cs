@@ -26,6 +26,8 @@ namespace Assignment_2
             this.Text = achievement.Name;
             lbl_title.Text = achievement.Name;
             pb_achievementImage.Image = Image.FromFile(achievement.ImagePath);
+            Image image = pb_achievementImage.Image;
+            pb_achievementImage.Disposed += (s, e) => image.Dispose();
             lbl_progress.Text = $"Progress: {achievement.Progress}";
             lbl_goals.Text = "";
             // The first CompletionLevel goals are the reached ones, as UpdateAchievements counts them.

@@ -88,6 +88,9 @@ namespace Assignment_2
                 // A missing or unreadable image file throws here and stops the rest of the gallery
                 // from being built.
                 achievementImageBox.Image = Image.FromFile(achievement.ImagePath);
+                // A PictureBox does not dispose the image it shows, so closing the form does.
+                Image image = achievementImageBox.Image;
+                achievementImageBox.Disposed += (s, e) => image.Dispose();
                 achievementImageBox.Dock = DockStyle.Top;
 
                 achievementProgressText.Text = $"{AchievementsCode.ProgressText(achievement)}";

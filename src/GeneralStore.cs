@@ -88,18 +88,20 @@ namespace Assignment_2
             // Saved before the header is rebuilt, because the header reads money, level and
             // experience from a fresh GlobalVariables, not from StoreCode.
             StoreCode.Save();
-            // RemoveByKey removes only the first control with the key, so this repeats until no
-            // header or footer is left.
+            // Disposing a control removes it from the form, but the key finds only the first
+            // control with it, so this repeats until no header or footer is left.
             while (this.Controls.ContainsKey("pnl_header") || this.Controls.ContainsKey("pnl_footer"))
             {
-                this.Controls.RemoveByKey("pnl_header");
-                this.Controls.RemoveByKey("pnl_footer");
+                this.Controls["pnl_header"]?.Dispose();
+                this.Controls["pnl_footer"]?.Dispose();
             }
             // Added after the designer panels, so they dock first: the header sits above the title
             // and the footer below the item container.
             this.Controls.Add(new HeaderAndFooter().GetHeader(this));
             this.Controls.Add(new HeaderAndFooter().GetFooter(this));
-            pnl_shopItemsContainer.Controls.Clear();
+            // Disposed, not only removed, so the old tiles release their window handles.
+            while (pnl_shopItemsContainer.Controls.Count > 0)
+                pnl_shopItemsContainer.Controls[0].Dispose();
             lbl_title.Text = StoreCode.StoreName;
             foreach (Setting setting in StoreCode.Settings.Settings)
             {
@@ -172,7 +174,13 @@ namespace Assignment_2
                     // even while the option is locked; a locked option then shows a question mark
                     // instead.
                     if (!settingOption.Unlocked)
+                    {
+                        pb_settingOptionImage.Image.Dispose();
                         pb_settingOptionImage.Image = Image.FromFile("./Resources/Global/Images/Question Mark.png");
+                    }
+                    // A PictureBox does not dispose the image it shows, so the tile's disposal does.
+                    Image image = pb_settingOptionImage.Image;
+                    pb_settingOptionImage.Disposed += (s, e) => image.Dispose();
 
                     pb_settingOptionImage.BackColor = Color.FromArgb(0);
                     pb_settingOptionImage.Name = setting.Name + "/" + settingOption.Name;

@@ -80,10 +80,10 @@ namespace Assignment_2
             // Saving and then reloading the variables lets the rebuilt header and footer show the
             // new totals.
             PremiumStoreCode.GlobVars.LoadVariables();
-            // The old header and footer are removed by name before new ones are added, which keeps
-            // duplicates off the form.
-            Controls.RemoveByKey("pnl_header");
-            Controls.RemoveByKey("pnl_footer");
+            // The old header and footer are disposed, which also removes them from the form, before
+            // new ones are added, which keeps duplicates off the form.
+            Controls["pnl_header"]?.Dispose();
+            Controls["pnl_footer"]?.Dispose();
             Controls.Add(new HeaderAndFooter().GetHeader(this));
             Controls.Add(new HeaderAndFooter().GetFooter(this));
         }

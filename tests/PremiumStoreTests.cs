@@ -30,7 +30,9 @@ namespace Assignment_2.Tests
             store.PremiumStoreCode.PaymentPasscode = "12";
             Find<Button>(store, "btn_passcode1").PerformClick();
             Find<Button>(store, "btn_passcode2").PerformClick();
+            Control header = store.Controls["pnl_header"];
             Find<Button>(store, "btn_buyResources").PerformClick();
+            Assert.True(header.IsDisposed);
             Assert.Equal(25, store.PremiumStoreCode.GlobVars.Money);
             Assert.Equal(30, store.PremiumStoreCode.GlobVars.Exp);
             Assert.Equal(0, Find<NumericUpDown>(store, "num_moneyChoice").Value);

@@ -19,7 +19,10 @@ namespace Assignment_2.Tests
             Form store = Program.OpenForm("Paper, Scissors, Rock Store");
             store.Show();
 
+            Control header = store.Controls["pnl_header"], tile = Find<Panel>(store, "Background/Forest");
             Find<Button>(store, "Background/Forest").PerformClick();
+            // The rebuild disposes the old header and tiles instead of leaving their handles alive.
+            Assert.True(header.IsDisposed && tile.IsDisposed);
             Assert.Equal("Sell", Find<Button>(store, "Background/Forest").Text);
             Assert.Contains("Money: 20", LabelTexts(store));
             Click(Find<Panel>(store, "Background/Forest"));
