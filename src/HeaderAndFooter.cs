@@ -51,8 +51,7 @@ namespace Assignment_2
             //Setup
             Panel pnlHeader = new Panel();
             MenuStrip ms = new MenuStrip();
-            // Inner stats panel of the header, not the footer returned by GetFooter.
-            Panel pnlFooter = new Panel();
+            Panel pnlStats = new Panel();
             ProgressBar globalProgressBar = new ProgressBar();
             TableLayoutPanel globalXPMoneylevelStats = new TableLayoutPanel();
             Label lblMoney = new Label();
@@ -61,7 +60,7 @@ namespace Assignment_2
             Label lblXP = new Label();
 
             //Declaring the menu strip bar
-            ToolStripMenuItem miPSR_Menu = new ToolStripMenuItem();
+            ToolStripMenuItem miGames = new ToolStripMenuItem();
             ToolStripMenuItem miPSR = new ToolStripMenuItem();
             ToolStripMenuItem miPSRMenu = new ToolStripMenuItem();
             ToolStripMenuItem miPSRGame = new ToolStripMenuItem();
@@ -104,8 +103,8 @@ namespace Assignment_2
                                                                   miPSRAchievements
                                                                   });
             // Top-level items have no Name or Click handler; they only open their drop-downs.
-            miPSR_Menu.Text = "Games";
-            miPSR_Menu.DropDownItems.AddRange(new ToolStripMenuItem[] { miPSR});
+            miGames.Text = "Games";
+            miGames.DropDownItems.AddRange(new ToolStripMenuItem[] { miPSR});
 
             miGlobalGlobMenu.Text = "Settings";
             miGlobalGlobMenu.Name = "Settings";
@@ -174,21 +173,21 @@ namespace Assignment_2
 
 
             //Defining Global Progress and TableLayoutPanel Panel
-            pnlFooter.Height = globalXPMoneylevelStats.Height + globalProgressBar.Height;
-            pnlFooter.Dock = DockStyle.Bottom;
+            pnlStats.Height = globalXPMoneylevelStats.Height + globalProgressBar.Height;
+            pnlStats.Dock = DockStyle.Bottom;
             // Inside this panel the bar docks to the top and the stats table to the bottom.
-            pnlFooter.Controls.AddRange(new Control[] { globalProgressBar, globalXPMoneylevelStats });
+            pnlStats.Controls.AddRange(new Control[] { globalProgressBar, globalXPMoneylevelStats });
 
             //Defining ms Menu Strip
             ms.Dock = DockStyle.Top;
-            ms.Items.AddRange(new ToolStripMenuItem[] { miPSR_Menu, miGlobal });
+            ms.Items.AddRange(new ToolStripMenuItem[] { miGames, miGlobal });
 
             //Defining pnlHeader and adding Global Progress bar & menu strip as it's children
             pnlHeader.Name = "pnl_header";
             pnlHeader.Dock = DockStyle.Top;
             // Tall enough for the menu strip plus the stats and progress bar below it.
-            pnlHeader.Height = pnlFooter.Height + ms.Height;
-            pnlHeader.Controls.AddRange(new Control[] { ms, pnlFooter });
+            pnlHeader.Height = pnlStats.Height + ms.Height;
+            pnlHeader.Controls.AddRange(new Control[] { ms, pnlStats });
             
             return pnlHeader;
         }
