@@ -95,8 +95,8 @@ namespace Assignment_2
         {
             // This handler is wired only to the ten digit buttons, so each button's Text is a
             // single digit.
-            Button s = sender as Button;
-            digitsEntered = digitsEntered + s.Text;
+            Button button = sender as Button;
+            digitsEntered = digitsEntered + button.Text;
             lbl_digitsEntered.Text = "Digits entered: " + digitsEntered.Length;
         }
 
