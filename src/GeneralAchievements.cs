@@ -93,17 +93,17 @@ namespace Assignment_2
                 achievementImageBox.Disposed += (s, e) => image.Dispose();
                 achievementImageBox.Dock = DockStyle.Top;
 
-                achievementProgressText.Text = $"{AchievementsCode.ProgressText(achievement)}";
+                achievementProgressText.Text = AchievementsCode.ProgressText(achievement);
                 achievementProgressText.AutoSize = false;
                 achievementProgressText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 achievementProgressText.Dock = DockStyle.Top;
 
-                achievementNextAchivementText.Text = $"{AchievementsCode.NextAchievementText(achievement)}";
+                achievementNextAchivementText.Text = AchievementsCode.NextAchievementText(achievement);
                 achievementNextAchivementText.AutoSize = false;
                 achievementNextAchivementText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 achievementNextAchivementText.Dock = DockStyle.Top;
 
-                achievementCompletionText.Text = $"{AchievementsCode.CompletionLevelText(achievement)}";
+                achievementCompletionText.Text = AchievementsCode.CompletionLevelText(achievement);
                 achievementCompletionText.AutoSize = false;
                 achievementCompletionText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 achievementCompletionText.Dock = DockStyle.Top;

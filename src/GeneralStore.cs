@@ -154,7 +154,7 @@ namespace Assignment_2
                     pnl_settings.Click += new EventHandler(chooseSetting_Click);
 
 
-                    lbl_settingOptionName.Text = $"{settingOption.Name}";
+                    lbl_settingOptionName.Text = settingOption.Name;
                     lbl_settingOptionName.Font = new Font("Monotxt_IV25", 8, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
                     lbl_settingOptionName.Padding = new System.Windows.Forms.Padding(10, 5, 0, 5);
                     lbl_settingOptionName.BackColor = Color.FromArgb(0);
@@ -169,7 +169,7 @@ namespace Assignment_2
                     pb_settingOptionImage.Location = new System.Drawing.Point(5, height + 2);
 
                     //Changes Image
-                    pb_settingOptionImage.Image = Image.FromFile($"{settingOption.ImagePath}");
+                    pb_settingOptionImage.Image = Image.FromFile(settingOption.ImagePath);
                     // The option's own image is loaded first either way, so its file must exist
                     // even while the option is locked; a locked option then shows a question mark
                     // instead.
